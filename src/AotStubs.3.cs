@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// calls them.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// This method is never meant to be called. Its body exists only so that the ahead-of-time

@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// call them there. Every stub follows one of three shapes: a bool conversion with one operand,
     /// or == or != with two. All operands are null defaults, and every result is discarded.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub name is the type's full name with dots replaced by underscores, followed by
