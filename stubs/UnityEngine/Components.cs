@@ -2,11 +2,11 @@
 // type for each namespace that a stub's name and a using directive in src/ share. None has members.
 namespace UnityEngine
 {
-	public class WheelCollider : Component
+	public class WheelCollider : Object
 	{
 	}
 
-	public class WindZone : Component
+	public class WindZone : Object
 	{
 	}
 }
@@ -17,14 +17,14 @@ namespace UnityEngine.Video
 	{
 	}
 
-	public class VideoPlayer : Component
+	public class VideoPlayer : Object
 	{
 	}
 }
 
 namespace UnityEngine.UIElements
 {
-	public class UIRenderer : Component
+	public class UIRenderer : Object
 	{
 	}
 

@@ -23,11 +23,7 @@ namespace UnityEngine
 	}
 #pragma warning restore CS0660, CS0661
 
-	public class Component : Object
-	{
-	}
-
-	public class MonoBehaviour : Component
+	public class MonoBehaviour : Object
 	{
 	}
 }

@@ -6,7 +6,7 @@ namespace UnityEngine
 		World,
 	}
 
-	public class Transform : Component
+	public class Transform : Object
 	{
 		public void Translate(float x, float y, float z, Space relativeTo)
 		{
