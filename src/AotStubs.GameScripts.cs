@@ -27,13 +27,13 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// operator through an invoker needs this same instantiation, and changing either type
 			// argument would produce a different one. The null constructor argument only gives the
 			// call something to compile against.
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// Invoke gets the target and one typed argument. The target is null because the
 			// operator is static and has no instance.
-			methodInfo.Invoke(null, unityEngineObject);
+			invoker.Invoke(null, unityEngineObject);
 			// The call with only the target is kept as well, so that form of Invoke is also
 			// compiled for these type arguments.
-			methodInfo.Invoke(null);		}
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void FSM_op_Equality() {
@@ -47,10 +47,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// Three type arguments match op_Equality's two operands and bool result. The
 			// two-type-argument invoker from the implicit stub does not cover this signature, so
 			// it cannot stand in here.
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The operands go in A, B order to match the operator's parameter order.
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void FSM_op_Inequality() {
@@ -61,9 +61,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			_ = (unityEngineObjectA != unityEngineObjectB);
 			// This is the same closed invoker type as in the equality stub. Because both stubs
 			// build it, deleting either one on its own still leaves the instantiation in place.
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		/// <summary>
 		/// Every name from here on gets the same three stubs. No body ever mentions the component
@@ -75,105 +75,105 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void jump_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void jump_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void jump_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void MainScene_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void MainScene_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void MainScene_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void PauseGame_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void PauseGame_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void PauseGame_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void PlayerShooting_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void PlayerShooting_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void PlayerShooting_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		/// <summary>
 		/// Scripts and Scripts1 get separate stubs with identical bodies. The suffix keeps the
@@ -184,131 +184,131 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void Scripts_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Scripts_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Scripts_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Scripts1_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Scripts1_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Scripts1_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void spawnrandom_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void spawnrandom_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void spawnrandom_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void T_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void T_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void T_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Rotator_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Rotator_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Rotator_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		/// <summary>
 		/// The UnityChan_ names keep the underscore between namespace and class, so nested names
@@ -319,235 +319,235 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityChan_AutoBlink_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_AutoBlink_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_AutoBlink_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_AutoBlinkforSD_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_AutoBlinkforSD_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_AutoBlinkforSD_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_CameraController_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_CameraController_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_CameraController_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_FaceUpdate_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_FaceUpdate_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_FaceUpdate_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_IdleChanger_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_IdleChanger_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_IdleChanger_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_IKCtrlRightHand_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_IKCtrlRightHand_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_IKCtrlRightHand_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_IKLookAt_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_IKLookAt_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_IKLookAt_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_RandomWind_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_RandomWind_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_RandomWind_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_SpringBone_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_SpringBone_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_SpringBone_op_Inequality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA != unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 		/// <summary>
 		/// These stubs build the same invoker types as every group above, so removing one of them
@@ -557,18 +557,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityChan_SpringCollider_op_Implicit() {
 			UnityEngine.Object unityEngineObject = null;
 			_ = (bool)unityEngineObject;
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObject);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObject);
+			invoker.Invoke(null);		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityChan_SpringCollider_op_Equality() {
 			UnityEngine.Object unityEngineObjectA = null;
 			UnityEngine.Object unityEngineObjectB = null;
 			_ = (unityEngineObjectA == unityEngineObjectB);
-			var methodInfo = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			methodInfo.Invoke(null, unityEngineObjectA, unityEngineObjectB);
-			methodInfo.Invoke(null);		}
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, unityEngineObjectA, unityEngineObjectB);
+			invoker.Invoke(null);		}
 		
 	}
 }
