@@ -33,13 +33,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// type would be compiled, and the invoker the scripts build at runtime would still be
 			// missing. The null argument means no method is bound, because only the type's
 			// existence matters here.
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// Each Invoke overload is called so that its body is compiled for this closed generic
 			// type. The first argument is the target, null because the operator is static.
-			ctor.Invoke(null, a, b);
+			invoker.Invoke(null, a, b);
 			// The argument-less overload is referenced as well, so that both entry points survive
 			// stripping for this instantiation.
-			ctor.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -51,9 +51,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// method.
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Implicit stubs root the Object-to-bool conversion that visual scripts use as a truth
@@ -70,10 +70,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Boolean here is System.Boolean through the using directive, so this closed type is
 			// the same as the one built with System.Boolean. The two-argument form matches the
 			// unary conversion, which takes one operand and returns one result.
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			// The null target is correct because the conversion is static. The argument-less call
 			// roots the second Invoke overload in the same way as the binary stubs.
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -82,9 +82,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -93,9 +93,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_ConstantForce_op_Implicit()
@@ -103,8 +103,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -113,9 +113,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -124,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_Joint_op_Implicit()
@@ -134,8 +134,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -144,9 +144,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -155,9 +155,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_HingeJoint_op_Implicit()
@@ -165,8 +165,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -175,9 +175,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_SpringJoint_op_Implicit()
@@ -196,8 +196,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_FixedJoint_op_Implicit()
@@ -227,8 +227,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -237,9 +237,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_CharacterJoint_op_Implicit()
@@ -258,8 +258,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -268,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -279,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_ConfigurableJoint_op_Implicit()
@@ -289,8 +289,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -299,9 +299,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_RaycastHit2D_op_Implicit()
@@ -326,8 +326,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The type argument is RaycastHit2D and not Object. This is a separate generic
 			// instantiation, and it needs its own stub because value-type instantiations cannot
 			// share code with reference-type ones under AOT.
-			var ctor = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_Rigidbody2D_op_Implicit()
@@ -338,8 +338,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -348,9 +348,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -359,9 +359,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_Collider2D_op_Implicit()
@@ -369,8 +369,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -379,9 +379,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_CustomCollider2D_op_Implicit()
@@ -400,8 +400,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -410,9 +410,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_CircleCollider2D_op_Implicit()
@@ -431,8 +431,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_CapsuleCollider2D_op_Implicit()
@@ -462,8 +462,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -472,9 +472,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_EdgeCollider2D_op_Implicit()
@@ -493,8 +493,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -514,9 +514,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_BoxCollider2D_op_Implicit()
@@ -524,8 +524,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -534,9 +534,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -545,9 +545,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_PolygonCollider2D_op_Implicit()
@@ -555,8 +555,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -565,9 +565,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -576,9 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_CompositeCollider2D_op_Implicit()
@@ -586,8 +586,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_Joint2D_op_Implicit()
@@ -617,8 +617,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a == b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve] 
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
 			var i1 = (a != b);
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			ctor.Invoke(null, a, b);
-			ctor.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[Preserve] 
 		public static void UnityEngine_AnchoredJoint2D_op_Implicit()
@@ -648,11 +648,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			bool i1 = a;
 			
-			var ctor = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			// This stub covers only the implicit conversion for AnchoredJoint2D. Equality and
 			// inequality for it come from the shared Object instantiations already rooted by the
 			// stubs above.
-			ctor.Invoke(null, a);ctor.Invoke(null);
+			invoker.Invoke(null, a);invoker.Invoke(null);
 		}
 
 
