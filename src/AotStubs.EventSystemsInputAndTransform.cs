@@ -273,8 +273,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Five type arguments match the instance plus x, y, z and relativeTo; a different
 			// overload would need its own invoker type.
 			InstanceActionInvoker<Transform, float, float, float, Space> instanceActionInvoker = new InstanceActionInvoker<Transform, float, float, float, Space>(null);
-			instanceActionInvoker.Invoke((Transform)null, x, y, z, relativeTo);
-			instanceActionInvoker.Invoke((Transform)null);
+			instanceActionInvoker.Invoke(null, x, y, z, relativeTo);
+			instanceActionInvoker.Invoke(null);
 		}
 	}
 }

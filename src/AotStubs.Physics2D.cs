@@ -17,9 +17,8 @@ namespace Unity.VisualScripting.Generated.Aot {
       // The generic arguments match the operator's signature: two UnityEngine.Object operands and
       // a bool result. That makes this the exact closed invoker type an ahead-of-time build must
       // compile in advance. Changing either type argument would keep a different instantiation and
-      // leave this one uncompiled. The cast gives the null literal a type, so the constructor
-      // taking a MethodInfo is the one referenced.
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      // leave this one uncompiled.
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       // A static operator has no instance, so the target is default(object). The two operands
       // follow as typed arguments.
       sf0.Invoke(default(object), a, b);
@@ -37,7 +36,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       // op_Equality, so it needs its own reference and its own Preserve-marked stub. Its invoker
       // has the same closed type as the equality stub's.
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -52,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       // This invoker takes one operand and returns bool, matching the conversion's signature. It
       // is therefore a different closed type from the two-operand invoker in the equality and
       // inequality stubs, and it needs its own reference.
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       // The single operand follows the null target, because the conversion is static.
       sf0.Invoke(default(object), a);
       // As in the equality stubs, this target-only call keeps the second Invoke call shape
@@ -65,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -75,7 +74,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -86,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       // Same conversion reference as the SpringJoint2D stub. A null operand yields false, and the
       // value is discarded.
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -98,7 +97,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       // Same UnityEngine.Object equality operator as the stubs above. Typing the operands as the
       // joint type instead would still resolve to the same operator.
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -109,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object b = default(UnityEngine.Object);
       // Same inequality operator and invoker type as the other op_Inequality stubs.
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -118,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_FrictionJoint2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -128,7 +127,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -138,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -147,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_HingeJoint2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -157,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -167,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -176,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_RelativeJoint2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -186,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -196,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -205,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_SliderJoint2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -215,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -225,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -234,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_TargetJoint2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -244,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -254,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -263,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_FixedJoint2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -273,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -283,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -292,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_WheelJoint2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -302,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -312,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -325,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Effector2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -335,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -345,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -354,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_AreaEffector2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -364,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -374,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -383,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_BuoyancyEffector2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -393,7 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -403,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -412,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_PointEffector2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -422,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -432,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -441,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_PlatformEffector2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -451,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -461,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -470,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_SurfaceEffector2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -480,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -490,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -503,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -513,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -523,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -536,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_ConstantForce2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -546,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -556,7 +555,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -569,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_PhysicsMaterial2D_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
@@ -579,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a == b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -589,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object a = default(UnityEngine.Object);
       UnityEngine.Object b = default(UnityEngine.Object);
       var x = a != b;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a, b);
       sf0.Invoke(default(object));
     }
@@ -602,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_SpriteMask_op_Implicit() {
       UnityEngine.Object a = default(UnityEngine.Object);
       var b = (bool)a;
-      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((System.Reflection.MethodInfo)(null)));
+      var sf0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       sf0.Invoke(default(object), a);
       sf0.Invoke(default(object));
     }
