@@ -163,19 +163,15 @@ namespace Unity.VisualScripting.Generated.Aot
             i0.Invoke(null);
         }
 
-        /// <summary>
-        /// The local names differ from the neighbouring methods (a2, a3, i1), but the body is the
-        /// same as every other inequality stub. Only the types referenced matter, not the names.
-        /// </summary>
         [Preserve]
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Inequality()
         {
-            Object a2 = default(Object);
-            Object a3 = default(Object);
-            var m4 = a2 != a3;
-            var i1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            i1.Invoke(null, a2, a3);
-            i1.Invoke(null);
+            Object a0 = default(Object);
+            Object a1 = default(Object);
+            var m2 = a0 != a1;
+            var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            i0.Invoke(null, a0, a1);
+            i0.Invoke(null);
         }
 
         [Preserve]
@@ -191,23 +187,23 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Rendering_RayTracingShader_op_Equality()
         {
-            Object a2 = default(Object);
-            Object a3 = default(Object);
-            var m4 = a2 == a3;
-            var i1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            i1.Invoke(null, a2, a3);
-            i1.Invoke(null);
+            Object a0 = default(Object);
+            Object a1 = default(Object);
+            var m2 = a0 == a1;
+            var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            i0.Invoke(null, a0, a1);
+            i0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Rendering_RayTracingShader_op_Inequality()
         {
-            Object a2 = default(Object);
-            Object a3 = default(Object);
-            var m4 = a2 != a3;
-            var i1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            i1.Invoke(null, a2, a3);
-            i1.Invoke(null);
+            Object a0 = default(Object);
+            Object a1 = default(Object);
+            var m2 = a0 != a1;
+            var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            i0.Invoke(null, a0, a1);
+            i0.Invoke(null);
         }
 
         [Preserve]
@@ -234,12 +230,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Rendering_SortingGroup_op_Inequality()
         {
-            Object a2 = default(Object);
-            Object a3 = default(Object);
-            var m4 = a2 != a3;
-            var i1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            i1.Invoke(null, a2, a3);
-            i1.Invoke(null);
+            Object a0 = default(Object);
+            Object a1 = default(Object);
+            var m2 = a0 != a1;
+            var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            i0.Invoke(null, a0, a1);
+            i0.Invoke(null);
         }
 
         /// <summary>
@@ -439,12 +435,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_ParticleSystemForceField_op_Inequality()
         {
-            Object a2 = default(Object);
-            Object a3 = default(Object);
-            var m4 = a2 != a3;
-            var i1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            i1.Invoke(null, a2, a3);
-            i1.Invoke(null);
+            Object a0 = default(Object);
+            Object a1 = default(Object);
+            var m2 = a0 != a1;
+            var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            i0.Invoke(null, a0, a1);
+            i0.Invoke(null);
         }
 
         /// <summary>
