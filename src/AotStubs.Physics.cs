@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Writing the operator call directly makes the compiler reference op_Equality. The
 			// result is never read; only the reference matters. Comparing two nulls is a valid
 			// call and gives true.
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			// The generic arguments must match the operator signature exactly, two Object
 			// parameters returning Boolean. With any other arguments a different closed generic
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is the inequality counterpart. It shares the same invoker type as the equality
 			// stub, so both stubs root one instantiation; each still references its own operator
 			// method.
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -65,7 +65,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			// Assigning to a bool forces the compiler to emit a call to op_Implicit. A plain null
 			// comparison would not do this.
-			bool i1 = a;
+			bool result = a;
 			
 			// Boolean here is System.Boolean through the using directive, so this closed type is
 			// the same as the one built with System.Boolean. The two-argument form matches the
@@ -80,7 +80,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SphereCollider_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -91,7 +91,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SphereCollider_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -101,7 +101,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_ConstantForce_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_ConstantForce_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_ConstantForce_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Joint_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Joint_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Joint_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_HingeJoint_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_HingeJoint_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_HingeJoint_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SpringJoint_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SpringJoint_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SpringJoint_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FixedJoint_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FixedJoint_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FixedJoint_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CharacterJoint_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CharacterJoint_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -277,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CharacterJoint_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -287,7 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_ConfigurableJoint_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_ConfigurableJoint_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_ConfigurableJoint_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// that operator and not the one on UnityEngine.Object. The default value stands in for
 			// any hit. By the engine's rule it converts to false, since it has no collider.
 			RaycastHit2D a = new RaycastHit2D();
-			bool i1 = a;
+			bool result = a;
 			
 			// The type argument is RaycastHit2D and not Object. This is a separate generic
 			// instantiation, and it needs its own stub because value-type instantiations cannot
@@ -336,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// bodies under different names are intended, because each name gives the generator a
 			// key per declared type even though all of them root the same Object operators.
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Rigidbody2D_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Rigidbody2D_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Collider2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Collider2D_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -388,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Collider2D_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CustomCollider2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CustomCollider2D_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CustomCollider2D_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -429,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CircleCollider2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CircleCollider2D_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CircleCollider2D_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CapsuleCollider2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -470,7 +470,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CapsuleCollider2D_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CapsuleCollider2D_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -491,7 +491,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EdgeCollider2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EdgeCollider2D_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EdgeCollider2D_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BoxCollider2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BoxCollider2D_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BoxCollider2D_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PolygonCollider2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -563,7 +563,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PolygonCollider2D_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PolygonCollider2D_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CompositeCollider2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CompositeCollider2D_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -605,7 +605,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CompositeCollider2D_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -615,7 +615,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Joint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, a);invoker.Invoke(null);
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Joint2D_op_Equality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a == b);
+			var result = (a == b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -636,7 +636,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Joint2D_op_Inequality()
 		{
 			UnityEngine.Object a = null;UnityEngine.Object b = null;
-			var i1 = (a != b);
+			var result = (a != b);
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, a, b);
@@ -646,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_AnchoredJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			bool i1 = a;
+			bool result = a;
 			
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			// This stub covers only the implicit conversion for AnchoredJoint2D. Equality and
