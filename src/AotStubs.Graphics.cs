@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Writing the comparison in source makes the compiler emit a call to Object's !=
             // operator. Assigning the result to a local turns the expression into a statement; the
             // value is not read afterwards.
-            var test0 = left != right;
+            var result = left != right;
             // Closing the generic invoker over Object, Object and bool makes the ahead-of-time
             // compiler generate that exact instantiation. An ahead-of-time build cannot create a
             // new generic instantiation at runtime, so a graph asking for one that was never
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object exists = default;
             // The explicit cast in source resolves to the implicit bool operator. Without it,
             // nothing in this method would reference the conversion.
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             // This invoker takes one Object argument and returns a bool, matching the conversion's
             // signature. It is a different closed type from the one in the comparison stubs, so it
             // needs its own instantiation to be kept.
@@ -71,7 +71,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // repeated so that each stub holds every reference it needs on its own.
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_OcclusionArea_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -109,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -130,7 +130,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Flare_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_LensFlare_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Light_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -205,7 +205,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Skybox_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -237,7 +237,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_MeshFilter_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_LightProbeProxyVolume_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -312,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SkinnedMeshRenderer_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_MeshRenderer_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_LightProbeGroup_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_LODGroup_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -429,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -440,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Texture_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -465,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Texture2D_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Cubemap_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Texture3D_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -572,7 +572,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -582,7 +582,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Texture2DArray_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -614,7 +614,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CubemapArray_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -636,7 +636,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -646,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SparseTexture_op_Implicit()
         {
             Object exists = default;
-            var test0 = (bool)exists;
+            var result = (bool)exists;
             var stub0 = new StaticFunctionInvoker<Object, bool>(null);
             stub0.Invoke(default, exists);
             stub0.Invoke(default);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs == rhs;
+            var result = lhs == rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
@@ -668,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object lhs = default;
             Object rhs = default;
-            var test0 = lhs != rhs;
+            var result = lhs != rhs;
             var stub0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             stub0.Invoke(default, lhs, rhs);
             stub0.Invoke(default);
