@@ -31,7 +31,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The result is discarded on purpose. The comparison is written out so that the
             // engine's static equality operator is referenced directly. If the local is removed,
             // the operator use goes with it.
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             // Each distinct generic argument list needs its own native instantiation in an
             // ahead-of-time build. Writing out <Object, Object, bool> forces the one that graph
             // nodes use for two-operand comparisons. A different argument list would not cover it.
@@ -56,7 +56,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a1 = default(Object);
             // As with equality, the result is unused. The expression exists only to create a
             // reference to the inequality operator for the compiler.
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a0 = default(Object);
             // The explicit cast calls the same user-defined implicit operator, so it references
             // the truth test without any other use of the value.
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             // The truth test takes one operand, so the invoker takes one input type and a bool
             // result. This is a separate generic instantiation from the two-operand one used for
             // equality and inequality.
@@ -93,7 +93,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -136,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RayTracingShader_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_SortingGroup_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -232,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Playables_PlayableAsset_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Playables_PlayableDirector_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -315,7 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GUISkin_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -326,7 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ParticleSystem_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ParticleSystemRenderer_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ParticleSystemForceField_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -452,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ArticulationBody_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -463,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicMaterial_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -495,7 +495,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -506,7 +506,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -516,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rigidbody_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -538,7 +538,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -548,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Collider_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -570,7 +570,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CharacterController_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -591,7 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -602,7 +602,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -612,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_MeshCollider_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -623,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CapsuleCollider_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
@@ -655,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 == a1;
+            var result = a0 == a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -666,7 +666,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object a0 = default(Object);
             Object a1 = default(Object);
-            var m2 = a0 != a1;
+            var result = a0 != a1;
             var i0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             i0.Invoke(null, a0, a1);
             i0.Invoke(null);
@@ -680,7 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BoxCollider_op_Implicit()
         {
             Object a0 = default(Object);
-            var m1 = (bool)a0;
+            var result = (bool)a0;
             var i0 = new StaticFunctionInvoker<Object, bool>(null);
             i0.Invoke(null, a0);
             i0.Invoke(null);
